@@ -444,6 +444,7 @@ namespace ixteVik
                 DialogResult result = MessageBox.Show("You have unsaved changes. Save before exiting?", "Unsaved Changes", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation);
                 if (result == DialogResult.Yes) SaveFile();
                 else if (result == DialogResult.Cancel) return;
+                else this.isModified = false;
             }
             Application.Exit();
         }
