@@ -77,7 +77,7 @@ namespace ixteVik {
         private System.Windows.Forms.CheckBox chkExplodes;
         private System.Windows.Forms.CheckBox chkCanAim;
         private System.Windows.Forms.CheckBox chkCanAimWithArm;
-        private System.Windows.Forms.GroupBox GroupBox1;
+        private System.Windows.Forms.GroupBox grpFlag3;
         private System.Windows.Forms.CheckBox chk1stPerson;
         private System.Windows.Forms.CheckBox chkHeavy;
         private System.Windows.Forms.CheckBox chkThrow;
@@ -181,7 +181,7 @@ namespace ixteVik {
             this.grpFlag6 = new System.Windows.Forms.GroupBox();
             this.chkAnimDetonate = new System.Windows.Forms.CheckBox();
             this.chkPartialAttack = new System.Windows.Forms.CheckBox();
-            this.GroupBox1 = new System.Windows.Forms.GroupBox();
+            this.grpFlag3 = new System.Windows.Forms.GroupBox();
             this.chkReloadLoop2Start = new System.Windows.Forms.CheckBox();
             this.chkThrow = new System.Windows.Forms.CheckBox();
             this.chkHeavy = new System.Windows.Forms.CheckBox();
@@ -214,7 +214,7 @@ namespace ixteVik {
             this.tabAnimation.SuspendLayout();
             this.tabFlags.SuspendLayout();
             this.grpFlag6.SuspendLayout();
-            this.GroupBox1.SuspendLayout();
+            this.grpFlag3.SuspendLayout();
             this.grpFlag5.SuspendLayout();
             this.grpFlag2.SuspendLayout();
             this.grpFlag4.SuspendLayout();
@@ -708,7 +708,7 @@ namespace ixteVik {
             this.lblAnim.Text = "Animation (P)";
             // tabFlags
             this.tabFlags.Controls.Add(this.grpFlag6);
-            this.tabFlags.Controls.Add(this.GroupBox1);
+            this.tabFlags.Controls.Add(this.grpFlag3);
             this.tabFlags.Controls.Add(this.grpFlag5);
             this.tabFlags.Controls.Add(this.grpFlag2);
             this.tabFlags.Controls.Add(this.grpFlag4);
@@ -747,17 +747,17 @@ namespace ixteVik {
             this.chkPartialAttack.Text = "PARTIALATTACK";
             this.chkPartialAttack.UseVisualStyleBackColor = true;
             this.chkPartialAttack.CheckedChanged += new System.EventHandler(this.AnyControl_Changed);
-            // GroupBox1
-            this.GroupBox1.Controls.Add(this.chkReloadLoop2Start);
-            this.GroupBox1.Controls.Add(this.chkThrow);
-            this.GroupBox1.Controls.Add(this.chkHeavy);
-            this.GroupBox1.Controls.Add(this.chk1stPerson);
-            this.GroupBox1.Location = new System.Drawing.Point(418, 6);
-            this.GroupBox1.Name = "GroupBox1";
-            this.GroupBox1.Size = new System.Drawing.Size(200, 117);
-            this.GroupBox1.TabIndex = 5;
-            this.GroupBox1.TabStop = false;
-            this.GroupBox1.Text = "3rd Digit";
+            // grpFlag3
+            this.grpFlag3.Controls.Add(this.chkReloadLoop2Start);
+            this.grpFlag3.Controls.Add(this.chkThrow);
+            this.grpFlag3.Controls.Add(this.chkHeavy);
+            this.grpFlag3.Controls.Add(this.chk1stPerson);
+            this.grpFlag3.Location = new System.Drawing.Point(418, 6);
+            this.grpFlag3.Name = "grpFlag3";
+            this.grpFlag3.Size = new System.Drawing.Size(200, 117);
+            this.grpFlag3.TabIndex = 5;
+            this.grpFlag3.TabStop = false;
+            this.grpFlag3.Text = "3rd Digit";
             // chkReloadLoop2Start
             this.chkReloadLoop2Start.AutoSize = true;
             this.chkReloadLoop2Start.Location = new System.Drawing.Point(7, 89);
@@ -1007,8 +1007,8 @@ namespace ixteVik {
             this.tabFlags.ResumeLayout(false);
             this.grpFlag6.ResumeLayout(false);
             this.grpFlag6.PerformLayout();
-            this.GroupBox1.ResumeLayout(false);
-            this.GroupBox1.PerformLayout();
+            this.grpFlag3.ResumeLayout(false);
+            this.grpFlag3.PerformLayout();
             this.grpFlag5.ResumeLayout(false);
             this.grpFlag5.PerformLayout();
             this.grpFlag2.ResumeLayout(false);
