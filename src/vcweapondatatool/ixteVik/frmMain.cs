@@ -175,7 +175,6 @@ namespace ixteVik
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -187,7 +186,7 @@ namespace ixteVik
             btn.Name = "btnResetDefault";
             btn.Text = "Reset Default";
             btn.Size = new Size(100, 22);
-            btn.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right);
+            btn.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             btn.Location = new Point(this.pnlParams.Width - 105, 3);
             btn.Click += btnResetDefault_Click;
             this.pnlParams.Controls.Add(btn);
@@ -348,7 +347,7 @@ namespace ixteVik
             long val = Convert.ToInt64(d[24].Trim(), 16);
             int[] bytes = new int[6];
             for (int i = 0; i <= 5; i++)
-                bytes[i] = (int)((long)((ulong)(val >> (i * 4)) & 15UL));
+                bytes[i] = (int)((val >> (i * 4)) & 15);
 
             int[,] mapping = new int[22, 2]
             {
@@ -470,8 +469,7 @@ namespace ixteVik
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                MessageBox.Show("Options error: " + exc.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("Options error: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 ProjectData.ClearProjectError();
             }
         }
@@ -667,7 +665,7 @@ namespace ixteVik
             long val = Convert.ToInt64(hexValue.Trim(), 16);
             int[] bytes = new int[6];
             for (int i = 0; i <= 5; i++)
-                bytes[i] = (int)((long)((ulong)(val >> (i * 4)) & 15UL));
+                bytes[i] = (int)((val >> (i * 4)) & 15);
             this.chkUseGravity.Checked = (bytes[0] & 1) != 0;
             this.chkSlowsDown.Checked = (bytes[0] & 2) != 0;
             this.chkDissipates.Checked = (bytes[0] & 4) != 0;
