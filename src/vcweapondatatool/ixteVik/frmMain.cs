@@ -79,14 +79,14 @@ namespace ixteVik
 
         private void UpdateTitle()
         {
-            string str = "PELRIZO's [VC] Weapon Data Editor";
+            string title = "PELRIZO's [VC] Weapon Data Editor";
             if (Operators.CompareString(this.currentFilePath, "", false) != 0)
-                str = str + " - " + this.currentFilePath;
+                title = title + " - " + this.currentFilePath;
             else if (this.weaponDataList.Count > 0)
-                str += " - weapon.dat";
+                title += " - weapon.dat";
             if (this.isModified)
-                str += " *";
-            this.Text = str;
+                title += " *";
+            this.Text = title;
         }
 
         private void MarkModified()
@@ -345,9 +345,9 @@ namespace ixteVik
 
             string[] d = this.defaultData[weaponName];
             long val = Convert.ToInt64(d[24].Trim(), 16);
-            int[] bytes = new int[6];
+            int[] digits = new int[6];
             for (int i = 0; i <= 5; i++)
-                bytes[i] = (int)((val >> (i * 4)) & 15);
+                digits[i] = (int)((val >> (i * 4)) & 15);
 
             int[,] mapping = new int[22, 2]
             {
@@ -361,9 +361,9 @@ namespace ixteVik
 
             for (int i = 0; i < cbs.Length; i++)
             {
-                int byteIdx = mapping[i, 0];
+                int digitIdx = mapping[i, 0];
                 int bitVal = mapping[i, 1];
-                bool isDefault = ((bytes[byteIdx] & bitVal) != 0);
+                bool isDefault = ((digits[digitIdx] & bitVal) != 0);
                 if (cbs[i].Checked == isDefault)
                     cbs[i].ForeColor = Color.SteelBlue;
                 else
@@ -663,61 +663,61 @@ namespace ixteVik
         private void LoadFlags(string hexValue)
         {
             long val = Convert.ToInt64(hexValue.Trim(), 16);
-            int[] bytes = new int[6];
+            int[] digits = new int[6];
             for (int i = 0; i <= 5; i++)
-                bytes[i] = (int)((val >> (i * 4)) & 15);
-            this.chkUseGravity.Checked = (bytes[0] & 1) != 0;
-            this.chkSlowsDown.Checked = (bytes[0] & 2) != 0;
-            this.chkDissipates.Checked = (bytes[0] & 4) != 0;
-            this.chkRandSpeed.Checked = (bytes[0] & 8) != 0;
-            this.chkExpands.Checked = (bytes[1] & 1) != 0;
-            this.chkExplodes.Checked = (bytes[1] & 2) != 0;
-            this.chkCanAim.Checked = (bytes[1] & 4) != 0;
-            this.chkCanAimWithArm.Checked = (bytes[1] & 8) != 0;
-            this.chk1stPerson.Checked = (bytes[2] & 1) != 0;
-            this.chkHeavy.Checked = (bytes[2] & 2) != 0;
-            this.chkThrow.Checked = (bytes[2] & 4) != 0;
-            this.chkReloadLoop2Start.Checked = (bytes[2] & 8) != 0;
-            this.chkUse2nd.Checked = (bytes[3] & 1) != 0;
-            this.chkGround2nd.Checked = (bytes[3] & 2) != 0;
-            this.chkFinish3rd.Checked = (bytes[3] & 4) != 0;
-            this.chkReload.Checked = (bytes[3] & 8) != 0;
-            this.chkFightMode.Checked = (bytes[4] & 1) != 0;
-            this.chkCrouchFire.Checked = (bytes[4] & 2) != 0;
-            this.chkCop3rd.Checked = (bytes[4] & 4) != 0;
-            this.chkGround3rd.Checked = (bytes[4] & 8) != 0;
-            this.chkPartialAttack.Checked = (bytes[5] & 1) != 0;
-            this.chkAnimDetonate.Checked = (bytes[5] & 2) != 0;
+                digits[i] = (int)((val >> (i * 4)) & 15);
+            this.chkUseGravity.Checked = (digits[0] & 1) != 0;
+            this.chkSlowsDown.Checked = (digits[0] & 2) != 0;
+            this.chkDissipates.Checked = (digits[0] & 4) != 0;
+            this.chkRandSpeed.Checked = (digits[0] & 8) != 0;
+            this.chkExpands.Checked = (digits[1] & 1) != 0;
+            this.chkExplodes.Checked = (digits[1] & 2) != 0;
+            this.chkCanAim.Checked = (digits[1] & 4) != 0;
+            this.chkCanAimWithArm.Checked = (digits[1] & 8) != 0;
+            this.chk1stPerson.Checked = (digits[2] & 1) != 0;
+            this.chkHeavy.Checked = (digits[2] & 2) != 0;
+            this.chkThrow.Checked = (digits[2] & 4) != 0;
+            this.chkReloadLoop2Start.Checked = (digits[2] & 8) != 0;
+            this.chkUse2nd.Checked = (digits[3] & 1) != 0;
+            this.chkGround2nd.Checked = (digits[3] & 2) != 0;
+            this.chkFinish3rd.Checked = (digits[3] & 4) != 0;
+            this.chkReload.Checked = (digits[3] & 8) != 0;
+            this.chkFightMode.Checked = (digits[4] & 1) != 0;
+            this.chkCrouchFire.Checked = (digits[4] & 2) != 0;
+            this.chkCop3rd.Checked = (digits[4] & 4) != 0;
+            this.chkGround3rd.Checked = (digits[4] & 8) != 0;
+            this.chkPartialAttack.Checked = (digits[5] & 1) != 0;
+            this.chkAnimDetonate.Checked = (digits[5] & 2) != 0;
         }
 
         private string SaveFlags()
         {
-            int[] bytes = new int[6];
-            if (this.chkUseGravity.Checked) bytes[0] |= 1;
-            if (this.chkSlowsDown.Checked) bytes[0] |= 2;
-            if (this.chkDissipates.Checked) bytes[0] |= 4;
-            if (this.chkRandSpeed.Checked) bytes[0] |= 8;
-            if (this.chkExpands.Checked) bytes[1] |= 1;
-            if (this.chkExplodes.Checked) bytes[1] |= 2;
-            if (this.chkCanAim.Checked) bytes[1] |= 4;
-            if (this.chkCanAimWithArm.Checked) bytes[1] |= 8;
-            if (this.chk1stPerson.Checked) bytes[2] |= 1;
-            if (this.chkHeavy.Checked) bytes[2] |= 2;
-            if (this.chkThrow.Checked) bytes[2] |= 4;
-            if (this.chkReloadLoop2Start.Checked) bytes[2] |= 8;
-            if (this.chkUse2nd.Checked) bytes[3] |= 1;
-            if (this.chkGround2nd.Checked) bytes[3] |= 2;
-            if (this.chkFinish3rd.Checked) bytes[3] |= 4;
-            if (this.chkReload.Checked) bytes[3] |= 8;
-            if (this.chkFightMode.Checked) bytes[4] |= 1;
-            if (this.chkCrouchFire.Checked) bytes[4] |= 2;
-            if (this.chkCop3rd.Checked) bytes[4] |= 4;
-            if (this.chkGround3rd.Checked) bytes[4] |= 8;
-            if (this.chkPartialAttack.Checked) bytes[5] |= 1;
-            if (this.chkAnimDetonate.Checked) bytes[5] |= 2;
+            int[] digits = new int[6];
+            if (this.chkUseGravity.Checked) digits[0] |= 1;
+            if (this.chkSlowsDown.Checked) digits[0] |= 2;
+            if (this.chkDissipates.Checked) digits[0] |= 4;
+            if (this.chkRandSpeed.Checked) digits[0] |= 8;
+            if (this.chkExpands.Checked) digits[1] |= 1;
+            if (this.chkExplodes.Checked) digits[1] |= 2;
+            if (this.chkCanAim.Checked) digits[1] |= 4;
+            if (this.chkCanAimWithArm.Checked) digits[1] |= 8;
+            if (this.chk1stPerson.Checked) digits[2] |= 1;
+            if (this.chkHeavy.Checked) digits[2] |= 2;
+            if (this.chkThrow.Checked) digits[2] |= 4;
+            if (this.chkReloadLoop2Start.Checked) digits[2] |= 8;
+            if (this.chkUse2nd.Checked) digits[3] |= 1;
+            if (this.chkGround2nd.Checked) digits[3] |= 2;
+            if (this.chkFinish3rd.Checked) digits[3] |= 4;
+            if (this.chkReload.Checked) digits[3] |= 8;
+            if (this.chkFightMode.Checked) digits[4] |= 1;
+            if (this.chkCrouchFire.Checked) digits[4] |= 2;
+            if (this.chkCop3rd.Checked) digits[4] |= 4;
+            if (this.chkGround3rd.Checked) digits[4] |= 8;
+            if (this.chkPartialAttack.Checked) digits[5] |= 1;
+            if (this.chkAnimDetonate.Checked) digits[5] |= 2;
             long val = 0L;
             for (int i = 0; i <= 5; i++)
-                val |= (long)bytes[i] << (i * 4);
+                val |= (long)digits[i] << (i * 4);
             return Conversion.Hex(val).ToUpper();
         }
 
